@@ -244,19 +244,12 @@ namespace mngquickcode.Tests
             Assert.Single(table);
         }
 
-        private static HttpSessionState StartRequest()
+        // Calls FillMessageObject inside a request whose session holds the manager under sKey.
+        private void FillMessageInRequest(string sKey, SessionManager sessionManager)
         {
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
-            HttpSessionStateContainer session = new HttpSessionStateContainer("s1", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false);
-            SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, session);
-            return HttpContext.Current.Session;
-        }
-
-        [Fact]
-        public void FillMessageObjectAddsToTheSessionMessageList()
-        {
-            SessionManager sessionManager = new SessionManager();
-            StartRequest()["SessionManager"] = sessionManager;
+            SessionStateUtility.AddHttpSessionStateToContext(HttpContext.Current, new HttpSessionStateContainer("s1", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+            HttpContext.Current.Session[sKey] = sessionManager;
             try
             {
                 hook.FillMessageObject("associateparts : PreProcess1()", "ILBO0011", "failed");
@@ -265,6 +258,13 @@ namespace mngquickcode.Tests
             {
                 HttpContext.Current = null;
             }
+        }
+
+        [Fact]
+        public void FillMessageObjectAddsToTheSessionMessageList()
+        {
+            SessionManager sessionManager = new SessionManager();
+            FillMessageInRequest("SessionManager", sessionManager);
             string[] added = Assert.Single(((Message)sessionManager.GetMessageObject()).Messages);
             Assert.Equal(new[] { "ILBO0011", "failed", "associateparts : PreProcess1()", "", "5" }, added);
         }
@@ -276,15 +276,7 @@ namespace mngquickcode.Tests
             hook.FillMessageObject("m", "ILBO0001", "no request");
 
             SessionManager other = new SessionManager();
-            StartRequest()["OtherManager"] = other;
-            try
-            {
-                hook.FillMessageObject("m", "ILBO0001", "no manager");
-            }
-            finally
-            {
-                HttpContext.Current = null;
-            }
+            FillMessageInRequest("OtherManager", other);
             Assert.Empty(((Message)other.GetMessageObject()).Messages);
         }
     }
