@@ -16,20 +16,31 @@ namespace mngquickcode.Tests
     {
         // Loaded by its type name, as the screen runtime loads it.
         private readonly associateparts hook = (associateparts)Activator.CreateInstance(Type.GetType("mngquickcode_.associateparts, mngquickcode", true));
-        private Dictionary<string, object> dict = new Dictionary<string, object> { { "k", "v" } };
-        private Hashtable table = new Hashtable { { "k", "v" } };
-        private Exception exx = new Exception("failed");
+        // What the callouts get by ref, and the objects they started as.
+        private readonly Dictionary<string, object> dictIn = new Dictionary<string, object> { { "k", "v" } };
+        private readonly Hashtable tableIn = new Hashtable { { "k", "v" } };
+        private readonly Exception exxIn = new Exception("failed");
+        private Dictionary<string, object> dict;
+        private Hashtable table;
+        private Exception exx;
         private ISessionManager manager = new SessionManager();
         private IContext context = null;
         private IMessage msg = null;
         private IScreenObjectLauncher launcher = null;
         private IDataBroker broker = null;
 
-        private void AssertItemsUntouched(Dictionary<string, object> d, Hashtable h, Exception e)
+        public associatepartsTests()
         {
-            Assert.Same(d, dict);
-            Assert.Same(h, table);
-            Assert.Same(e, exx);
+            dict = dictIn;
+            table = tableIn;
+            exx = exxIn;
+        }
+
+        private void AssertItemsUntouched()
+        {
+            Assert.Same(dictIn, dict);
+            Assert.Same(tableIn, table);
+            Assert.Same(exxIn, exx);
             Assert.Equal("v", Assert.Single(dict).Value);
             Assert.Equal("v", table["k"]);
             Assert.Single(table);
@@ -39,9 +50,6 @@ namespace mngquickcode.Tests
         public void ScreenSetUpCalloutsAllowConstructionAndLeaveTheirArguments()
         {
             IIlboCallOut callOut = hook;
-            Dictionary<string, object> d = dict;
-            Hashtable h = table;
-            Exception e = exx;
             Assert.True(callOut.Constructor_Start(ref dict));
             Assert.True(callOut.Constructor_After_AddViewInfo(ref dict));
             Assert.True(callOut.Constructor_After_InitializeControls(ref dict));
@@ -64,7 +72,7 @@ namespace mngquickcode.Tests
             hook.AddViewInfo_After_Context(ref table, ref manager, ref context);
             hook.AddViewInfo_End(ref table, ref manager, ref context);
             hook.AddViewInfo_ErrHdlr(ref table, ref manager, ref context, ref exx);
-            AssertItemsUntouched(d, h, e);
+            AssertItemsUntouched();
         }
 
         [Fact]
@@ -112,7 +120,6 @@ namespace mngquickcode.Tests
         public void TasksSucceedWithNoTargetAndLeaveTheServiceResult()
         {
             IIlboCallOut callOut = hook;
-            Exception e = exx;
             bool result = false;
             string service = "svc", url;
             Assert.True(((IILBO)hook).PerformTask("btn", "evt", "details", out url));
@@ -136,7 +143,7 @@ namespace mngquickcode.Tests
             Assert.True(hook.PerformTask_ErrHdlr("btn", "evt", "", out url, ref table, ref exx));
             Assert.Equal("", url);
             Assert.False(result);
-            Assert.Same(e, exx);
+            Assert.Same(exxIn, exx);
 
             IAsyncResult ar = null;
             Assert.True(hook.BeginPerformTask_Start(null, null, ref dict));
@@ -196,9 +203,6 @@ namespace mngquickcode.Tests
         public void PreProcessingSucceedsAndResetReturns()
         {
             IILBO ilbo = hook;
-            Dictionary<string, object> d = dict;
-            Hashtable h = table;
-            Exception e = exx;
             Assert.True(ilbo.PreProcess1());
             Assert.True(ilbo.PreProcess2());
             Assert.True(ilbo.PreProcess3());
@@ -215,7 +219,7 @@ namespace mngquickcode.Tests
             hook.ResetControls_Start(ref table);
             hook.ResetControls_End(ref table);
             hook.ResetControls_ErrHdlr(ref table, ref exx);
-            AssertItemsUntouched(d, h, e);
+            AssertItemsUntouched();
         }
 
         [Fact]
