@@ -1623,7 +1623,7 @@ namespace mngquickcode_
             }
             catch (Exception _exp)
             {
-                FillMessageObject("associateparts : PreProcess1()", "ILBO0011", _exp.Message);
+                FillMessageObject("associateparts : PreProcess2()", "ILBO0012", _exp.Message);
                 throw new Exception(_exp.Message, _exp);
             }
 
@@ -1637,7 +1637,7 @@ namespace mngquickcode_
             }
             catch (Exception _exp)
             {
-                FillMessageObject("associateparts : PreProcess1()", "ILBO0011", _exp.Message);
+                FillMessageObject("associateparts : PreProcess2()", "ILBO0012", _exp.Message);
                 throw new Exception(_exp.Message, _exp);
             }
 
@@ -1740,7 +1740,7 @@ namespace mngquickcode_
             }
             catch (Exception _exp)
             {
-                FillMessageObject("associateparts : PreProcess1()", "ILBO0011", _exp.Message);
+                FillMessageObject("associateparts : PreProcess3()", "ILBO0013", _exp.Message);
                 throw new Exception(_exp.Message, _exp);
             }
 
@@ -1754,7 +1754,7 @@ namespace mngquickcode_
             }
             catch (Exception _exp)
             {
-                FillMessageObject("associateparts : PreProcess1()", "ILBO0011", _exp.Message);
+                FillMessageObject("associateparts : PreProcess3()", "ILBO0013", _exp.Message);
                 throw new Exception(_exp.Message, _exp);
             }
 
